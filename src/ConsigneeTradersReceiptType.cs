@@ -2,10 +2,9 @@ namespace Logic.EDD.Models
 {
     using Logic.Models;
     using Logic.Utils;
-    using Pcsi.Emcs.Common.Common.Enums;
+    using Gallatro.Emcs.Common.Common.Enums;
     using System;
     using System.Xml.Serialization;
-    using VModels = Logic.ValidationModels;
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [Serializable()]

@@ -3,7 +3,6 @@ namespace Logic.EDD.Models
     using Logic.Utils;
     using System;
     using System.Xml.Serialization;
-    using VModels = Logic.ValidationModels;
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [Serializable()]

@@ -5,7 +5,6 @@ namespace Logic.EDD.Models
     using System.Collections.ObjectModel;
     using System.Linq;
     using System.Xml.Serialization;
-    using VModels = Logic.ValidationModels;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]

@@ -1,6 +1,6 @@
 using Logic.Utils;
-using Pcsi.Emcs.Common.Common;
-using Pcsi.Emcs.Common.MessagesModel.Business.Types;
+using Gallatro.Emcs.Common.Common;
+using Gallatro.Emcs.Common.MessagesModel.Business.Types;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

@@ -30,11 +30,11 @@ namespace Logic.EDD.Models.DD815C
 
         private string invoiceNumberField;
 
-        private global::Pcsi.Emcs.Common.MessagesModel.Business.Types.DateType invoiceDateField;
+        private global::Gallatro.Emcs.Common.MessagesModel.Business.Types.DateType invoiceDateField;
 
-        private global::Pcsi.Emcs.Common.MessagesModel.Business.Types.DateType dateOfDispatchField;
+        private global::Gallatro.Emcs.Common.MessagesModel.Business.Types.DateType dateOfDispatchField;
 
-        private global::Pcsi.Emcs.Common.MessagesModel.Business.Types.TimeType timeOfDispatchField;
+        private global::Gallatro.Emcs.Common.MessagesModel.Business.Types.TimeType timeOfDispatchField;
 
         private string journeyTimeField;
 
@@ -147,7 +147,7 @@ namespace Logic.EDD.Models.DD815C
 
         /// <remarks/>
         [XmlElement(Order = 5)]
-        public global::Pcsi.Emcs.Common.MessagesModel.Business.Types.DateType InvoiceDate
+        public global::Gallatro.Emcs.Common.MessagesModel.Business.Types.DateType InvoiceDate
         {
             get
             {
@@ -162,7 +162,7 @@ namespace Logic.EDD.Models.DD815C
 
         /// <remarks/>
         [XmlElement(Order = 6)]
-        public global::Pcsi.Emcs.Common.MessagesModel.Business.Types.DateType DateOfDispatch
+        public global::Gallatro.Emcs.Common.MessagesModel.Business.Types.DateType DateOfDispatch
         {
             get
             {
@@ -177,7 +177,7 @@ namespace Logic.EDD.Models.DD815C
 
         /// <remarks/>
         [XmlElement(Order = 7)]
-        public global::Pcsi.Emcs.Common.MessagesModel.Business.Types.TimeType TimeOfDispatch
+        public global::Gallatro.Emcs.Common.MessagesModel.Business.Types.TimeType TimeOfDispatch
         {
             get
             {

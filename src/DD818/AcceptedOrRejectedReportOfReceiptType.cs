@@ -7,8 +7,6 @@ namespace Logic.EDD.Models.DD818
     using System.Diagnostics;
     using System.Linq;
     using System.Xml.Serialization;
-    using Logic.EDD.Enums;
-    using Logic.EDD.Validator;
     using Gallatro.Emcs.Common.MessagesModel.Business.Types;
 
     /// <remarks/>

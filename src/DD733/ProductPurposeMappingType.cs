@@ -1,0 +1,71 @@
+#pragma warning disable 1591
+
+namespace Logic.EDD.Models.DD733
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EDD/DD733/2025/03/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    public class ProductPurposeMappingType : System.ComponentModel.INotifyPropertyChanged, Logic.Models.Interfaces.IDictionaryEntryType {
+        private string productPurposeCodeField;
+        
+        private string exciseProductCodeField;
+        
+        private ActionType actionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="token")]
+        public string ProductPurposeCode {
+            get {
+                return this.productPurposeCodeField;
+            }
+            set {
+                this.productPurposeCodeField = value;
+                this.RaisePropertyChanged("ProductPurposeCode");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, DataType="token")]
+        public string ExciseProductCode {
+            get {
+                return this.exciseProductCodeField;
+            }
+            set {
+                this.exciseProductCodeField = value;
+                this.RaisePropertyChanged("ExciseProductCode");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public ActionType Action {
+            get {
+                return this.actionField;
+            }
+            set {
+                this.actionField = value;
+                this.RaisePropertyChanged("Action");
+            }
+        }
+
+        Logic.Models.Interfaces.IActionType Logic.Models.Interfaces.IDictionaryEntryType.Action {
+            get {
+                var retVal = this.Action;
+                return retVal;
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

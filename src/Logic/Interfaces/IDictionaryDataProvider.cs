@@ -1,0 +1,9 @@
+namespace Logic.Interfaces
+{
+    /// <summary>
+    /// Wspólny typ dostawców słowników.
+    /// </summary>
+    public interface IDictionaryDataProvider
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Logic.Models.Interfaces
+{
+    /// <summary>
+    /// Pozycja listy kodów DD733.
+    /// </summary>
+    public interface IDictionaryEntryType
+    {
+        IActionType Action { get; }
+    }
+}
