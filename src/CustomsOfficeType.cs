@@ -45,7 +45,6 @@ namespace Logic.EDD.Models
             AddOrReplaceModelValidator(nameof(ReferenceNumber), ReferenceNumber, new ModelValidator()
             {
                 FieldName = "Numer referencyjny urzędu",
-                IsRequired = true,
                 Pattern = "([A-Z]{2}[a-zA-Z0-9]{6})",
             });
         }

@@ -28,7 +28,7 @@ namespace Logic.Utils
         /// <summary>Sprawdza cyfrę kontrolną numeru ARC (21. znak).</summary>
         public bool CheckControlNumber { get; set; }
 
-        /// <summary>Pole jest wymagane tylko wtedy, gdy warunek zwraca true.</summary>
+        /// <summary>Gdy podany, pole jest wymagane tylko wtedy, gdy warunek zwraca true.</summary>
         public Func<bool> RequirementCondition { get; set; }
 
         /// <summary>Zero i data domyślna liczą się jako podana wartość.</summary>
@@ -56,7 +56,7 @@ namespace Logic.Utils
         {
             if (IsMissing(value))
             {
-                bool required = IsRequired && (RequirementCondition == null || RequirementCondition());
+                bool required = RequirementCondition != null ? RequirementCondition() : IsRequired;
                 return required ? $"Pole \"{FieldName}\" jest wymagane." : null;
             }
 
