@@ -27,7 +27,7 @@ namespace Logic.EDD
 
         public IEnumerable<DictionaryItem<DocumentType>> GetMessageTypeDictionary()
         {
-            return Enum.GetValues<DocumentType>().Select(v => new DictionaryItem<DocumentType>(v, v.ToString()));
+            return EnumItems<DocumentType>();
         }
 
         public IEnumerable<DictionaryItem<DeliveryTraderTypeType?>> GetDeliveryTraderTypeDictionary()

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Text.RegularExpressions;
 using Common;
@@ -12,7 +11,7 @@ namespace Logic.Utils
     /// </summary>
     public class ModelValidator
     {
-        private readonly List<Func<object, bool>> _givenChecks = new List<Func<object, bool>>();
+        private bool _exciseProductRequired;
 
         public string FieldName { get; set; }
 
@@ -48,7 +47,7 @@ namespace Logic.Utils
         public ModelValidator IsExciseProductSelected()
         {
             IsRequired = true;
-            _givenChecks.Add(value => value is DictionaryItem<IExciseProductType> item && item.Value != null);
+            _exciseProductRequired = true;
             return this;
         }
 
@@ -87,7 +86,7 @@ namespace Logic.Utils
                 case decimal or double or float or int or long or short:
                     return !AllowDefaultValue && Convert.ToDecimal(value, CultureInfo.InvariantCulture) == 0;
             }
-            return !_givenChecks.TrueForAll(check => check(value));
+            return _exciseProductRequired && !(value is DictionaryItem<IExciseProductType> item && item.Value != null);
         }
 
         /// <summary>
