@@ -539,7 +539,7 @@ namespace Logic.EDD.Models
             set
             {
                 _exciseProductType = value;
-                SetSpecifiedFields(value.Value);
+                SetSpecifiedFields(value?.Value);
 
                 RaisePropertyChanged("ExciseProductBinding");
                 RaisePropertyChanged("IsDensityApplicable");
@@ -1065,9 +1065,6 @@ namespace Logic.EDD.Models
 
         private bool IsNotColouredBlueAndMarkedFuelOilsRequired(bool setSpecified = false)
         {
-            if (setSpecified)
-                NotColouredBlueAndMarkedFuelOilsSpecified = true;
-
             if (ProductRequirementHelper.IsNotColouredBlueAndMarkedFuelOilsRequired(
                 ExciseProductCode,
                 CnCode
@@ -1087,9 +1084,6 @@ namespace Logic.EDD.Models
 
         private bool IsNotColouredRedAndMarkedFuelOilsRequired(bool setSpecified = false)
         {
-            if (setSpecified)
-                NotColouredRedAndMarkedFuelOilsSpecified = true;
-
             if (ProductRequirementHelper.IsNotColouredRedAndMarkedFuelOilsRequired(
                 ExciseProductCode,
                 CnCode

@@ -52,6 +52,10 @@ namespace Logic.Tests
 
             line.ExciseProductBinding = new DictionaryItem<IExciseProductType>(null, string.Empty);
             Assert.Contains("Kod wyrobu akcyzowego", line[nameof(line.ExciseProductBinding)]);
+
+            line.ExciseProductBinding = null;
+            Assert.False(line.DegreePlatoSpecified);
+            Assert.Contains("Kod wyrobu akcyzowego", line[nameof(line.ExciseProductBinding)]);
         }
 
         [Fact]
@@ -87,11 +91,15 @@ namespace Logic.Tests
             Assert.True(gasOil.NotColouredRedAndMarkedFuelOilsVisible);
             Assert.False(gasOil.NotColouredBlueAndMarkedFuelOilsVisible);
             Assert.Null(gasOil.NotColouredBlueAndMarkedFuelOilsString);
+            Assert.Equal("-1", gasOil.NotColouredRedAndMarkedFuelOilsString);
+            Assert.Contains("na czerwono", gasOil[nameof(gasOil.NotColouredRedAndMarkedFuelOilsString)]);
 
             gasOil.CnCodeBinding = "27101962";
             Assert.False(gasOil.NotColouredRedAndMarkedFuelOilsVisible);
             Assert.False(gasOil.NotColouredRedAndMarkedFuelOilsSpecified);
             Assert.True(gasOil.NotColouredBlueAndMarkedFuelOilsVisible);
+            Assert.Equal("-1", gasOil.NotColouredBlueAndMarkedFuelOilsString);
+            Assert.Contains("na niebiesko", gasOil[nameof(gasOil.NotColouredBlueAndMarkedFuelOilsString)]);
 
             var spirits = Line("S200", "27101943");
             Assert.False(spirits.NotColouredRedAndMarkedFuelOilsVisible);
