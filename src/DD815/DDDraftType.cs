@@ -269,9 +269,10 @@ namespace Logic.EDD.Models.DD815 {
                 return this.TimeOfDispatch.Value != default ? (DateTime?)this.TimeOfDispatch.Value.ToLocalTime() : default(DateTime?);
             }
             set {
+                DateTime? dateOfDispatch = this.DateOfDispatchBinding;
                 TimeOfDispatch = value?.ToUniversalTime() ?? default;
-                if (value.HasValue && this.DateOfDispatchBinding.HasValue) {
-                    DateTime newValue = ((DateOfDispatch.Value.Date + value.Value.TimeOfDay)).ToUniversalTime();
+                if (value.HasValue && dateOfDispatch.HasValue) {
+                    DateTime newValue = ((dateOfDispatch.Value.Date + value.Value.TimeOfDay)).ToUniversalTime();
                     if (newValue != DateOfDispatch.Value) {
                         DateOfDispatch = newValue;
                         this.RaisePropertyChanged("DateOfDispatchBinding");

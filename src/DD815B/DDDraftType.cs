@@ -322,13 +322,14 @@ namespace Logic.EDD.Models.DD815B
 
             set
             {
+                var dateOfDispatch = DateOfDispatchBinding;
                 var date = value == null ? default(DateTime) : value.Value.ToUniversalTime();
                 this.TimeOfDispatch = (TimeType)date;
                 if (value.HasValue)
                 {
-                    if (DateOfDispatchBinding.HasValue)
+                    if (dateOfDispatch.HasValue)
                     {
-                        var testDate = (DateTime)(DateOfDispatch.Value.Date + value.Value.TimeOfDay).ToUniversalTime();
+                        var testDate = (DateTime)(dateOfDispatch.Value.Date + value.Value.TimeOfDay).ToUniversalTime();
                         if (testDate != DateOfDispatch.Value)
                         {
                             this.DateOfDispatch = (DateType)testDate;

@@ -350,10 +350,11 @@ namespace Logic.EDD.Models.DD815C
             }
             set
             {
+                var dateOfDispatch = DateOfDispatchBinding;
                 this.TimeOfDispatch = value is null ? default : ((DateTime)value).ToUniversalTime();
-                if (value is not null && DateOfDispatchBinding is not null)
+                if (value is not null && dateOfDispatch is not null)
                 {
-                    var date = (DateOfDispatch.Value.Date + ((DateTime)value).TimeOfDay).ToUniversalTime();
+                    var date = (dateOfDispatch.Value.Date + ((DateTime)value).TimeOfDay).ToUniversalTime();
                     if (date != DateOfDispatch.Value)
                     {
                         this.DateOfDispatch = date;

@@ -268,8 +268,11 @@ namespace Logic.EDD.Models.DD815C
             set
             {
                 ConsigneeTrader = value;
-                ConsigneeTrader.DeliveryTraderTypeBindingChanged -= DeliveryPlaceCustomsOffice_ConsigneeTraderBindingChanged;
-                ConsigneeTrader.DeliveryTraderTypeBindingChanged += DeliveryPlaceCustomsOffice_ConsigneeTraderBindingChanged;
+                if (ConsigneeTrader != null)
+                {
+                    ConsigneeTrader.DeliveryTraderTypeBindingChanged -= DeliveryPlaceCustomsOffice_ConsigneeTraderBindingChanged;
+                    ConsigneeTrader.DeliveryTraderTypeBindingChanged += DeliveryPlaceCustomsOffice_ConsigneeTraderBindingChanged;
+                }
                 RaisePropertyChanged(nameof(ConsigneeTraderBinding));
             }
         }

@@ -348,10 +348,10 @@ namespace Logic.EDD.Models.DD818
         [XmlIgnore]
         public GlobalConclusionOfReceipt GlobalConclusionOfReceiptBinding
         {
-            get => ReportOfReceipt.GlobalConclusionOfReceipt;
+            get => ReportOfReceiptBinding.GlobalConclusionOfReceipt;
             set
             {
-                ReportOfReceipt.GlobalConclusionOfReceipt = value;
+                ReportOfReceiptBinding.GlobalConclusionOfReceipt = value;
                 if (ReportOfReceipt.GlobalConclusionOfReceipt == GlobalConclusionOfReceipt.RECEIPT_PARTIALLY_REFUSED && BodyReportOfReceipt != null)
                 {
                     foreach(var b in BodyReportOfReceipt)

@@ -50,7 +50,7 @@ namespace Logic.EDD.Models.DD818 {
           set
           {
             this.AcceptedOrRejectedReportOfReceipt = value;
-            this.RaisePropertyChanged("AcceptedOrRejectedReportOfReceipt");
+            this.RaisePropertyChanged("AcceptedOrRejectedReportOfReceiptBinding");
           }
         }
     }

@@ -51,7 +51,7 @@ namespace Logic.EDD.Models.DD818B {
           set
           {
             this.AcceptedOrRejectedReportOfReceipt = value;
-            this.RaisePropertyChanged("AcceptedOrRejectedReportOfReceipt");
+            this.RaisePropertyChanged("AcceptedOrRejectedReportOfReceiptBinding");
           }
         }
     }

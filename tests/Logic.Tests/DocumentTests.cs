@@ -230,6 +230,27 @@ namespace Logic.Tests
             Assert.Null(draft.DeliveryPlaceCustomsOffice);
             consignee.deliveryTraderTypeBinding = null;
             Assert.NotNull(draft.DeliveryPlaceCustomsOffice);
+
+            draft.ConsigneeTraderBinding = null;
+            Assert.Null(draft.ConsigneeTrader);
+        }
+
+        [Fact]
+        public void ChangingTheDispatchTimeAfterLocalMidnightKeepsTheLocalDispatchDateOfEveryDraft()
+        {
+            var date = new DateTime(2025, 3, 11);
+            var dd815 = new DD815.DDDraftType { TimeOfDispatchBinding = new DateTime(2025, 3, 11, 0, 30, 0), DateOfDispatchBinding = date };
+            var dd815B = new DD815B.DDDraftType { TimeOfDispatchBinding = new DateTime(2025, 3, 11, 0, 30, 0), DateOfDispatchBinding = date };
+            var dd815C = new DD815C.DDDraftType { TimeOfDispatchBinding = new DateTime(2025, 3, 11, 0, 30, 0), DateOfDispatchBinding = date };
+            Assert.Equal(new DateTime(2025, 3, 10, 23, 30, 0, DateTimeKind.Utc), dd815.DateOfDispatch.Value);
+
+            dd815.TimeOfDispatchBinding = dd815B.TimeOfDispatchBinding = dd815C.TimeOfDispatchBinding = new DateTime(2025, 3, 11, 8, 0, 0);
+
+            var expected = new DateTime(2025, 3, 11, 8, 0, 0);
+            Assert.Equal(expected, dd815.DateOfDispatchBinding);
+            Assert.Equal(expected, dd815B.DateOfDispatchBinding);
+            Assert.Equal(expected, dd815C.DateOfDispatchBinding);
+            Assert.Equal(expected.ToUniversalTime(), dd815.DateOfDispatch.Value);
         }
 
         [Fact]
@@ -250,7 +271,7 @@ namespace Logic.Tests
         public void DD818AcceptedReportDropsItsLinesAndPartialRefusalClearsRefusedQuantities()
         {
             var report = new DD818.DD818Type().BodyBinding.AcceptedOrRejectedReportOfReceiptBinding;
-            Assert.Equal(GlobalConclusionOfReceipt.RECEIPT_ACCEPTED_AND_SATISFACTORY, report.ReportOfReceiptBinding.GlobalConclusionOfReceipt);
+            Assert.Equal(GlobalConclusionOfReceipt.RECEIPT_ACCEPTED_AND_SATISFACTORY, report.GlobalConclusionOfReceiptBinding);
             report.BodyReportOfReceiptObservableCollection.Add(new BodyReportOfReceiptType { RefusedQuantityBinding = 5m });
             Assert.Null(report.BodyReportOfReceipt);
             Assert.DoesNotContain("BodyReportOfReceipt", Xml.Write(report));
