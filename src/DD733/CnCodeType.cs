@@ -53,15 +53,13 @@ namespace Logic.EDD.Models.DD733
 
         Logic.Models.Interfaces.ILSDDescriptionType[] Logic.Models.Interfaces.ICnCodeType.LanguageSpecificData {
             get {
-                var retVal = this.LanguageSpecificData;
-                return retVal;
+                return this.LanguageSpecificData;
             }
         }
 
         Logic.Models.Interfaces.IActionType Logic.Models.Interfaces.IDictionaryEntryType.Action {
             get {
-                var retVal = this.Action;
-                return retVal;
+                return this.Action;
             }
         }
         

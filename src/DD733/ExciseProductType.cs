@@ -118,36 +118,31 @@ namespace Logic.EDD.Models.DD733
 
         Logic.Models.Flag Logic.Models.Interfaces.IExciseProductType.AlcoholicStrengthApplicabilityFlag {
             get {
-                var retVal = this.AlcoholicStrengthApplicabilityFlag;
-                return retVal;
+                return this.AlcoholicStrengthApplicabilityFlag;
             }
         }
 
         Logic.Models.Flag Logic.Models.Interfaces.IExciseProductType.DegreePlatoApplicabilityFlag {
             get {
-                var retVal = this.DegreePlatoApplicabilityFlag;
-                return retVal;
+                return this.DegreePlatoApplicabilityFlag;
             }
         }
 
         Logic.Models.Flag Logic.Models.Interfaces.IExciseProductType.DensityApplicabilityFlag {
             get {
-                var retVal = this.DensityApplicabilityFlag;
-                return retVal;
+                return this.DensityApplicabilityFlag;
             }
         }
 
         Logic.Models.Interfaces.ILSDDescriptionType[] Logic.Models.Interfaces.IExciseProductType.LanguageSpecificData {
             get {
-                var retVal = this.LanguageSpecificData;
-                return retVal;
+                return this.LanguageSpecificData;
             }
         }
 
         Logic.Models.Interfaces.IActionType Logic.Models.Interfaces.IDictionaryEntryType.Action {
             get {
-                var retVal = this.Action;
-                return retVal;
+                return this.Action;
             }
         }
         

@@ -273,127 +273,109 @@ namespace Logic.EDD.Models.DD733
 
         Logic.Models.Interfaces.IUnitOfMeasureType[] Logic.Models.Interfaces.IExternalListOfCodes.UnitOfMeasure {
             get {
-                var retVal = this.UnitOfMeasure;
-                return retVal;
+                return this.UnitOfMeasure;
             }
         }
 
         Logic.Models.Interfaces.ILanguageCodeType[] Logic.Models.Interfaces.IExternalListOfCodes.LanguageCode {
             get {
-                var retVal = this.LanguageCode;
-                return retVal;
+                return this.LanguageCode;
             }
         }
 
         Logic.Models.Interfaces.INationalAdministrationType[] Logic.Models.Interfaces.IExternalListOfCodes.NationalAdministration {
             get {
-                var retVal = this.NationalAdministration;
-                return retVal;
+                return this.NationalAdministration;
             }
         }
 
         Logic.Models.Interfaces.ICountryType[] Logic.Models.Interfaces.IExternalListOfCodes.Country {
             get {
-                var retVal = this.Country;
-                return retVal;
+                return this.Country;
             }
         }
 
         Logic.Models.Interfaces.IPackagingCodeType[] Logic.Models.Interfaces.IExternalListOfCodes.PackagingCode {
             get {
-                var retVal = this.PackagingCode;
-                return retVal;
+                return this.PackagingCode;
             }
         }
 
         Logic.Models.Interfaces.IUnsatisfactoryReasonType[] Logic.Models.Interfaces.IExternalListOfCodes.UnsatisfactoryReason {
             get {
-                var retVal = this.UnsatisfactoryReason;
-                return retVal;
+                return this.UnsatisfactoryReason;
             }
         }
 
         Logic.Models.Interfaces.ITransportModeType[] Logic.Models.Interfaces.IExternalListOfCodes.TransportMode {
             get {
-                var retVal = this.TransportMode;
-                return retVal;
+                return this.TransportMode;
             }
         }
 
         Logic.Models.Interfaces.ITransportUnitType[] Logic.Models.Interfaces.IExternalListOfCodes.TransportUnit {
             get {
-                var retVal = this.TransportUnit;
-                return retVal;
+                return this.TransportUnit;
             }
         }
 
         Logic.Models.Interfaces.IExciseProductsCategoryType[] Logic.Models.Interfaces.IExternalListOfCodes.ExciseProductsCategory {
             get {
-                var retVal = this.ExciseProductsCategory;
-                return retVal;
+                return this.ExciseProductsCategory;
             }
         }
 
         Logic.Models.Interfaces.IExciseProductType[] Logic.Models.Interfaces.IExternalListOfCodes.ExciseProduct {
             get {
-                var retVal = this.ExciseProduct;
-                return retVal;
+                return this.ExciseProduct;
             }
         }
 
         Logic.Models.Interfaces.ICnCodeType[] Logic.Models.Interfaces.IExternalListOfCodes.CnCode {
             get {
-                var retVal = this.CnCode;
-                return retVal;
+                return this.CnCode;
             }
         }
 
         Logic.Models.Interfaces.ICorrespondenceCnCodeExciseProductType[] Logic.Models.Interfaces.IExternalListOfCodes.CorrespondenceCnCodeExciseProduct {
             get {
-                var retVal = this.CorrespondenceCnCodeExciseProduct;
-                return retVal;
+                return this.CorrespondenceCnCodeExciseProduct;
             }
         }
 
         Logic.Models.Interfaces.ICancellationReasonType[] Logic.Models.Interfaces.IExternalListOfCodes.CancellationReason {
             get {
-                var retVal = this.CancellationReason;
-                return retVal;
+                return this.CancellationReason;
             }
         }
 
         Logic.Models.Interfaces.IExciseProductType[] Logic.Models.Interfaces.IExternalListOfCodes.PolishExciseProduct {
             get {
-                var retVal = this.PolishExciseProduct;
-                return retVal;
+                return this.PolishExciseProduct;
             }
         }
 
         Logic.Models.Interfaces.ICnCodeType[] Logic.Models.Interfaces.IExternalListOfCodes.PolishCnCode {
             get {
-                var retVal = this.PolishCnCode;
-                return retVal;
+                return this.PolishCnCode;
             }
         }
 
         Logic.Models.Interfaces.ICorrespondenceCnCodeExciseProductType[] Logic.Models.Interfaces.IExternalListOfCodes.PolishCorrespondenceCnCodeExciseProduct {
             get {
-                var retVal = this.PolishCorrespondenceCnCodeExciseProduct;
-                return retVal;
+                return this.PolishCorrespondenceCnCodeExciseProduct;
             }
         }
 
         Logic.Models.Interfaces.IUnitOfMeasureType[] Logic.Models.Interfaces.IExternalListOfCodes.AdditionalUnitOfMeasure {
             get {
-                var retVal = this.AdditionalUnitOfMeasure;
-                return retVal;
+                return this.AdditionalUnitOfMeasure;
             }
         }
 
         Logic.Models.Interfaces.IMaximumJourneyTimeParametersType[] Logic.Models.Interfaces.IExternalListOfCodes.MaximumJourneyTimeParameters {
             get {
-                var retVal = this.MaximumJourneyTimeParameters;
-                return retVal;
+                return this.MaximumJourneyTimeParameters;
             }
         }
         

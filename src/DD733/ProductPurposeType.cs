@@ -53,8 +53,7 @@ namespace Logic.EDD.Models.DD733
 
         Logic.Models.Interfaces.IActionType Logic.Models.Interfaces.IDictionaryEntryType.Action {
             get {
-                var retVal = this.Action;
-                return retVal;
+                return this.Action;
             }
         }
         

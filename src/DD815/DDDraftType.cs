@@ -213,14 +213,14 @@ namespace Logic.EDD.Models.DD815 {
                 if (this.DeliveryDocumentModeSpecified && DeliveryDocumentMode != DeliveryDocumentModeFlag.Item2) {
                     this.ImportSadObservableCollection.Clear();
                 }
-                return this.DeliveryDocumentModeSpecified ? this.DeliveryDocumentMode : null as DeliveryDocumentModeFlag?;
+                return this.DeliveryDocumentModeSpecified ? this.DeliveryDocumentMode : null;
             }
         }
 
         [XmlIgnore()]
         public Flag? DeferredSubmissionFlagBinding {
             get {
-                return this.DeferredSubmissionFlagSpecified ? this.DeferredSubmissionFlag : null as Flag?;
+                return this.DeferredSubmissionFlagSpecified ? this.DeferredSubmissionFlag : null;
             }
             set {
                 if (value.HasValue) {
@@ -249,11 +249,11 @@ namespace Logic.EDD.Models.DD815 {
         [XmlIgnore()]
         public DateTime? DateOfDispatchBinding {
             get {
-                return DateOfDispatch.Value != default && TimeOfDispatchBinding.HasValue ? (DateTime?)(DateOfDispatch.Value.Date + TimeOfDispatch.Value.TimeOfDay).ToLocalTime() : DateOfDispatch.Value == default ? default(DateTime?) : (DateTime?)DateOfDispatch.Value;
+                return DateOfDispatch.Value != default && TimeOfDispatchBinding.HasValue ? (DateOfDispatch.Value.Date + TimeOfDispatch.Value.TimeOfDay).ToLocalTime() : DateOfDispatch.Value == default ? default(DateTime?) : DateOfDispatch.Value;
             }
             set {
                 if (TimeOfDispatchBinding.HasValue && value.HasValue) {
-                    DateOfDispatch = ((value.Value.Date + (TimeOfDispatchBinding.Value).TimeOfDay)).ToUniversalTime();
+                    DateOfDispatch = (value.Value.Date + TimeOfDispatchBinding.Value.TimeOfDay).ToUniversalTime();
                 }
                 else {
                     DateOfDispatch = value ?? default;
@@ -266,13 +266,13 @@ namespace Logic.EDD.Models.DD815 {
         [XmlIgnore()]
         public DateTime? TimeOfDispatchBinding {
             get {
-                return this.TimeOfDispatch.Value != default ? (DateTime?)this.TimeOfDispatch.Value.ToLocalTime() : default(DateTime?);
+                return this.TimeOfDispatch.Value != default ? this.TimeOfDispatch.Value.ToLocalTime() : default(DateTime?);
             }
             set {
                 DateTime? dateOfDispatch = this.DateOfDispatchBinding;
                 TimeOfDispatch = value?.ToUniversalTime() ?? default;
                 if (value.HasValue && dateOfDispatch.HasValue) {
-                    DateTime newValue = ((dateOfDispatch.Value.Date + value.Value.TimeOfDay)).ToUniversalTime();
+                    DateTime newValue = (dateOfDispatch.Value.Date + value.Value.TimeOfDay).ToUniversalTime();
                     if (newValue != DateOfDispatch.Value) {
                         DateOfDispatch = newValue;
                         this.RaisePropertyChanged("DateOfDispatchBinding");

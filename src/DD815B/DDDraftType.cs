@@ -211,7 +211,7 @@ namespace Logic.EDD.Models.DD815B
         }
 
         [XmlIgnore]
-        public DateTimeType DateAndTimeOfDispatch => (DateTimeType)DateTimeHelper.MergeDateAndTime((DateTime)DateOfDispatch, (DateTime)TimeOfDispatch);
+        public DateTimeType DateAndTimeOfDispatch => DateTimeHelper.MergeDateAndTime(DateOfDispatch, TimeOfDispatch);
 
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -271,10 +271,10 @@ namespace Logic.EDD.Models.DD815B
         [XmlIgnore]
         public DateTime? InvoiceDateBinding
         {
-            get => InvoiceDate.Value != default(DateTime) ? (DateTime?)(DateTime)InvoiceDate : null;
+            get => InvoiceDate.Value != default(DateTime) ? (DateTime)InvoiceDate : null;
             set
             {
-                this.InvoiceDate = (DateType)(value ?? default(DateTime));
+                this.InvoiceDate = value ?? default(DateTime);
                 RaisePropertyChanged(nameof(InvoiceDateBinding));
             }
         }
@@ -286,7 +286,7 @@ namespace Logic.EDD.Models.DD815B
             {
                 if (DateOfDispatch.Value != default(DateTime) && TimeOfDispatchBinding.HasValue)
                 {
-                    return (DateTime?)(DateOfDispatch.Value.Date + TimeOfDispatch.Value.TimeOfDay).ToLocalTime();
+                    return (DateOfDispatch.Value.Date + TimeOfDispatch.Value.TimeOfDay).ToLocalTime();
                 }
 
                 return DateOfDispatch.Value == default(DateTime) ? null : (DateTime?)DateOfDispatch.Value;
@@ -296,11 +296,11 @@ namespace Logic.EDD.Models.DD815B
             {
                 if (TimeOfDispatchBinding.HasValue && value.HasValue)
                 {
-                    this.DateOfDispatch = (DateType)((value.Value.Date + TimeOfDispatchBinding.Value.TimeOfDay).ToUniversalTime());
+                    this.DateOfDispatch = (value.Value.Date + TimeOfDispatchBinding.Value.TimeOfDay).ToUniversalTime();
                 }
                 else
                 {
-                    this.DateOfDispatch = (DateType)(value ?? default(DateTime));
+                    this.DateOfDispatch = value ?? default(DateTime);
                 }
 
                 RaisePropertyChanged(nameof(DateOfDispatchBinding));
@@ -314,7 +314,7 @@ namespace Logic.EDD.Models.DD815B
             {
                 if (TimeOfDispatch.Value != default(DateTime))
                 {
-                    return (DateTime?)TimeOfDispatch.Value.ToLocalTime();
+                    return TimeOfDispatch.Value.ToLocalTime();
                 }
 
                 return null;
@@ -323,16 +323,15 @@ namespace Logic.EDD.Models.DD815B
             set
             {
                 var dateOfDispatch = DateOfDispatchBinding;
-                var date = value == null ? default(DateTime) : value.Value.ToUniversalTime();
-                this.TimeOfDispatch = (TimeType)date;
+                this.TimeOfDispatch = value == null ? default(DateTime) : value.Value.ToUniversalTime();
                 if (value.HasValue)
                 {
                     if (dateOfDispatch.HasValue)
                     {
-                        var testDate = (DateTime)(dateOfDispatch.Value.Date + value.Value.TimeOfDay).ToUniversalTime();
-                        if (testDate != DateOfDispatch.Value)
+                        var newValue = (dateOfDispatch.Value.Date + value.Value.TimeOfDay).ToUniversalTime();
+                        if (newValue != DateOfDispatch.Value)
                         {
-                            this.DateOfDispatch = (DateType)testDate;
+                            this.DateOfDispatch = newValue;
                             RaisePropertyChanged(nameof(DateOfDispatchBinding));
                         }
                     }

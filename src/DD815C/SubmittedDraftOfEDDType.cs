@@ -339,9 +339,8 @@ namespace Logic.EDD.Models.DD815C
                         _bodyEDDObservableCollectionField = new ObservableCollection<object>(
                             bodyEDDField.Select((i, index) =>
                             {
-                                var tmp = i;
                                 i.BodyRecordUniqueReference = (index + 1).ToString();
-                                return tmp;
+                                return i;
                             }));
                     }
 
@@ -360,9 +359,9 @@ namespace Logic.EDD.Models.DD815C
                 else
                     BodyEDD = value.Select((i, index) =>
                     {
-                        var tmp = (BodyEDDType)i;
-                        tmp.BodyRecordUniqueReference = (index + 1).ToString();
-                        return tmp;
+                        var body = (BodyEDDType)i;
+                        body.BodyRecordUniqueReference = (index + 1).ToString();
+                        return body;
                     }).ToArray();
                 RaisePropertyChanged(nameof(BodyEDDObservableCollection));
             }

@@ -28,10 +28,10 @@ namespace Logic.EDD.Models.DD817 {
         [XmlElementAttribute(Order=0)]
         public Gallatro.Emcs.Common.MessagesModel.Business.Types.DateTimeType DateAndTimeOfDelivery {
             get {
-                return (DateTimeType)this.dateAndTimeOfDeliveryField;
+                return this.dateAndTimeOfDeliveryField;
             }
             set {
-                this.dateAndTimeOfDeliveryField = (DateTime)value;
+                this.dateAndTimeOfDeliveryField = value;
                 this.RaisePropertyChanged("DateAndTimeOfDelivery");
             }
         }
@@ -77,21 +77,21 @@ namespace Logic.EDD.Models.DD817 {
         {
           get
           {
-            DateTime dateTime = (DateTime) this.DateAndTimeOfDelivery;
+            DateTime dateTime = this.DateAndTimeOfDelivery;
             if (dateTime == default(DateTime))
               return dateTime;
             return this.DateAndTimeOfDelivery.Value.ToLocalTime();
           }
           set
           {
-            this.DateAndTimeOfDelivery = (DateTimeType) value.ToUniversalTime();
+            this.DateAndTimeOfDelivery = value.ToUniversalTime();
             this.RaisePropertyChanged("DateAndTimeOfDelivery");
           }
         }
 
         protected override void InitiatePropertyValidatorDictionary()
         {
-          this.AddOrReplaceModelValidator<DateTime>(nameof (DateAndTimeOfDeliveryBinding), this.DateAndTimeOfDeliveryBinding, new ModelValidator()
+          this.AddOrReplaceModelValidator(nameof(DateAndTimeOfDeliveryBinding), this.DateAndTimeOfDeliveryBinding, new ModelValidator()
           {
             FieldName = "Data i czas przybycia",
             IsRequired = true

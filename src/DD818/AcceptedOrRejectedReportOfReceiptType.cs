@@ -305,7 +305,7 @@ namespace Logic.EDD.Models.DD818
                 if (_bodyReportOfReceiptObservableCollectionField == null || _bodyReportOfReceiptObservableCollectionField.Count == 0)
                 {
                     _bodyReportOfReceiptObservableCollectionField = bodyReportOfReceiptField == null ? new ObservableCollection<object>() :
-                        new ObservableCollection<object>(bodyReportOfReceiptField.Select(i => (object)i));
+                        new ObservableCollection<object>(bodyReportOfReceiptField);
                     _bodyReportOfReceiptObservableCollectionField.CollectionChanged += (s, e) =>
                     {
                         BodyReportOfReceiptObservableCollection = (s as ObservableCollection<object>);
@@ -372,7 +372,7 @@ namespace Logic.EDD.Models.DD818
                     _bodyExciseExemptionInfoObservableCollectionField =
                         bodyExciseExemptionInfoField == null
                             ? new ObservableCollection<object>()
-                            : new ObservableCollection<object>(bodyExciseExemptionInfoField.Select(i => (object)i));
+                            : new ObservableCollection<object>(bodyExciseExemptionInfoField);
                     _bodyExciseExemptionInfoObservableCollectionField.CollectionChanged += (s, e) =>
                     {
                         BodyExciseExemptionInfoObservableCollection = (s as ObservableCollection<object>);

@@ -136,24 +136,24 @@ namespace Logic.EDD.Models.DD818B {
           get
           {
             return this.DateOfArrivalOfExciseProducts == default(DateTime)
-              ? new DateTime?()
-              : new DateTime?(this.DateOfArrivalOfExciseProducts);
+              ? null
+              : this.DateOfArrivalOfExciseProducts;
           }
           set
           {
-            this.DateOfArrivalOfExciseProducts = value ?? new DateTime();
-            this.RaisePropertyChanged(nameof (DateOfArrivalOfExciseProductsBinding));
+            this.DateOfArrivalOfExciseProducts = value ?? default(DateTime);
+            this.RaisePropertyChanged(nameof(DateOfArrivalOfExciseProductsBinding));
           }
         }
 
         protected override void InitiatePropertyValidatorDictionary()
         {
-          this.AddOrReplaceModelValidator<decimal>(nameof (ReceivedQuantityBinding), this.ReceivedQuantityBinding, new ModelValidator()
+          this.AddOrReplaceModelValidator(nameof(ReceivedQuantityBinding), this.ReceivedQuantityBinding, new ModelValidator()
           {
             FieldName = "Odebrana ilość",
             IsRequired = true
           });
-          this.AddOrReplaceModelValidator<DateTime?>(nameof (DateOfArrivalOfExciseProductsBinding), this.DateOfArrivalOfExciseProductsBinding, new ModelValidator()
+          this.AddOrReplaceModelValidator(nameof(DateOfArrivalOfExciseProductsBinding), this.DateOfArrivalOfExciseProductsBinding, new ModelValidator()
           {
             FieldName = "Data przybycia wyrobów",
             IsRequired = true
