@@ -17,7 +17,7 @@ namespace Logic.EDD.Models
 
         private ObservableCollection<object> _packageObservableCollectionField;
 
-        private int _packageErrorsErrorsField;
+        private int _packageErrorsField;
 
 		[System.Xml.Serialization.XmlElementAttribute("Package", Order = 0)]
 		public PackageType[] Package
@@ -38,12 +38,12 @@ namespace Logic.EDD.Models
 		{
 			set
 			{
-				this._packageErrorsErrorsField = value;
+				this._packageErrorsField = value;
                 RaisePropertyChanged(nameof(PackageErrors));
             }
 			get
 			{
-				return this._packageErrorsErrorsField;
+				return this._packageErrorsField;
 			}
 		}
 

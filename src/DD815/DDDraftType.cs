@@ -283,16 +283,16 @@ namespace Logic.EDD.Models.DD815 {
             }
         }
 
-        private int _importSadErrorsErrorsField;
+        private int _importSadErrorsField;
         private ObservableCollection<object> _importSadObservableCollectionField;
 
         [XmlIgnore]
         public int ImportSadErrors {
             get {
-                return this._importSadErrorsErrorsField;
+                return this._importSadErrorsField;
             }
             set {
-                this._importSadErrorsErrorsField = value;
+                this._importSadErrorsField = value;
                 this.RaisePropertyChanged("ImportSadErrors");
             }
         }
