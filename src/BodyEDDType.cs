@@ -1,5 +1,4 @@
 using Common;
-using Logic.Models;
 using Logic.Models.Extensions.Validations;
 using Logic.Models.Interfaces;
 using Logic.Utils;

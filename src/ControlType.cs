@@ -1,6 +1,5 @@
 namespace Logic.EDD.Models
 {
-    using System;
     using System.Xml.Serialization;
     
     

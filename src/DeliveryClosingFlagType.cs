@@ -1,7 +1,6 @@
 namespace Logic.EDD.Models
 {
     using Gallatro.Emcs.Common.Common.Enums;
-    using System;
     using System.Xml.Serialization;
     
     

@@ -1,6 +1,5 @@
 namespace Logic.EDD.Models
 {
-    using Gallatro.Emcs.Common.Common.Enums;
     using System;
     using System.Xml.Serialization;
     

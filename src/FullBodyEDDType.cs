@@ -1,6 +1,5 @@
 namespace Logic.EDD.Models
 {
-    using Logic.EDD;
     using Logic.Models;
     using System.Collections.ObjectModel;
     using System.Linq;

@@ -1,8 +1,6 @@
 namespace Logic.EDD.Models.DD705
 {
-    using System;
     using System.ComponentModel;
-    using System.Xml.Serialization;
     
     
     /// <remarks/>

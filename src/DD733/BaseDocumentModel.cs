@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace Logic.EDD.Models {
-    using System.Xml.Serialization;
     
     /// <summary>
     /// Wspólna podstawa korzeni dokumentów e-DD: powiadamianie o zmianie właściwości.

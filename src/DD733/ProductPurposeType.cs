@@ -2,7 +2,6 @@
 
 namespace Logic.EDD.Models.DD733
 {
-    using System.Xml.Serialization;
     
     
     [System.SerializableAttribute()]

@@ -1,5 +1,4 @@
 namespace Logic.EDD.Models.DD801B {
-    using System.Xml.Serialization;
 
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

@@ -1,8 +1,6 @@
 namespace Logic.EDD.Models.DD815 {
     using System.Xml.Serialization;
-    using System.Xml;
     using System;
-    using System.ComponentModel;
     using System.Linq;
     using System.Collections.ObjectModel;
     

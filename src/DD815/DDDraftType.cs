@@ -4,7 +4,6 @@ namespace Logic.EDD.Models.DD815 {
     using System.Linq;
     using System.Xml.Serialization;
     using Logic.Models;
-    using Logic.Models.Extensions.Validations;
     using Logic.Utils;
     using Gallatro.Emcs.Common.MessagesModel.Business.Types;
 

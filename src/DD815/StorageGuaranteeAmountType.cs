@@ -1,7 +1,6 @@
 namespace Logic.EDD.Models.DD815 {
     using System;
     using System.Xml.Serialization;
-    using Logic.Models.Extensions.Validations;
     using Logic.Utils;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

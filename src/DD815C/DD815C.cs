@@ -1,8 +1,6 @@
 namespace Logic.EDD.Models.DD815C {
-    using System.Xml.Schema;
     using System.ComponentModel;
     using System.Xml.Serialization;
-    using System;
     using Logic.EDD.Models.DD815;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

@@ -1,8 +1,6 @@
-using Logic;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 
 namespace Logic.EDD.Models.DD815C

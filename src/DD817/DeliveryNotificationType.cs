@@ -2,12 +2,10 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using Logic.Models;
 using Logic.Models.Extensions.Validations;
 using Logic.Utils;
-using Gallatro.Emcs.Common.MessagesModel.Business.Types;
 
 namespace Logic.EDD.Models.DD817 {
     /// <remarks/>

@@ -7,7 +7,6 @@ namespace Logic.EDD.Models.DD818
     using System.Diagnostics;
     using System.Linq;
     using System.Xml.Serialization;
-    using Gallatro.Emcs.Common.MessagesModel.Business.Types;
 
     /// <remarks/>
     [GeneratedCodeAttribute("xsd", "4.8.3928.0")]

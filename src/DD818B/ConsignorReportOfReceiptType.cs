@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using Logic.Models.Extensions.Validations;
 using Logic.Utils;

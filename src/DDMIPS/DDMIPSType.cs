@@ -1,4 +1,3 @@
-using Logic.EDD.Models.BaseTypes;
 using Logic.Models.Extensions;
 using Logic.Utils;
 using System.ComponentModel;
