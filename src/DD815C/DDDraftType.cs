@@ -367,9 +367,9 @@ namespace Logic.EDD.Models.DD815C
         /// Właściwość wiążąca odpowiedź dostawy CMR poprzez konwersję enum w logikę widoku na podstawie obiektu
         /// </summary>
         /// <value parameterype="DeliveryClosingFlagType">Wartość enum w wskazującą jak została zamknięta dostawa. <br/>
-        /// 86145 Item1 - dostawa bez raportu przyjęcia<br/>
-        /// 86146 Item2 - dostawa z raportu przyjęcia<br/>
-        /// 86147 Item3 - otwarta (on przyjmuje wartość zawsze domyślną)</value>
+        /// Item1 - dostawa bez raportu przyjęcia<br/>
+        /// Item2 - dostawa z raportu przyjęcia<br/>
+        /// Item3 - otwarta (on przyjmuje wartość zawsze domyślną)</value>
         [XmlIgnore]
         public DeliveryClosingFlagType DeliveryClosingFlagBinding
         {
