@@ -13,14 +13,14 @@ namespace Logic.EDD.Models.BaseTypes
         {
             // The cast is checked here so a subclass missing IAdministrativeReferenceType fails
             // fast with a clear message instead of a null reference later.
-            IAdministrativeReferenceType? currentObject = this as IAdministrativeReferenceType;
-            if (currentObject == null)
+            IAdministrativeReferenceType? administrativeReference = this as IAdministrativeReferenceType;
+            if (administrativeReference == null)
                 throw new Exception("Klasa dziedzicząca po AdministrativeReferenceTypeBase musi implementować interfejs IAdministrativeReferenceType");
             // The reference code has two digits, two letters, DD, fourteen alphanumerics and a
             // final digit checked as a control number.
-            AddOrReplaceModelValidator("DeliveryDocumentAdministrativeReferenceCode", currentObject.DeliveryDocumentAdministrativeReferenceCode, new ModelValidator { CheckControlNumber = true, FieldName = "Numer ARC", IsRequired = true, Pattern = "([0-9]{2}[A-Z]{2}DD[A-Z0-9]{14}[0-9])" });
+            AddOrReplaceModelValidator("DeliveryDocumentAdministrativeReferenceCode", administrativeReference.DeliveryDocumentAdministrativeReferenceCode, new ModelValidator { CheckControlNumber = true, FieldName = "Numer ARC", IsRequired = true, Pattern = "([0-9]{2}[A-Z]{2}DD[A-Z0-9]{14}[0-9])" });
             // Sequence number 1 to 99 with no leading zero.
-            AddOrReplaceModelValidator("SequenceNumber", currentObject.SequenceNumber, new ModelValidator { FieldName = "Numer porządkowy", IsRequired = true, Pattern = "([1-9]{1}[0-9]{0,1})" });
+            AddOrReplaceModelValidator("SequenceNumber", administrativeReference.SequenceNumber, new ModelValidator { FieldName = "Numer porządkowy", IsRequired = true, Pattern = "([1-9]{1}[0-9]{0,1})" });
         }
     }
 }
